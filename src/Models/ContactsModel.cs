@@ -1,0 +1,9 @@
+using daltebex.ContactsServiceReference;
+
+namespace daltebex.Models
+{
+    public class ContactsModel
+    {
+        public ContactsGeneric ContactsGeneric { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using daltebex.ContactsServiceReference;
+
+namespace daltebex.Models
+{
+    public class MessageModel
+    {
+        public string Message { get; set; }
+    }
+}
