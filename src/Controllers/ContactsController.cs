@@ -15,6 +15,7 @@ namespace daltebex.Controllers
   using Microsoft.VisualBasic.FileIO;
   using System.Text.RegularExpressions;
   using System.Configuration;
+  using UserProfile = daltebex.ProfileServiceReference.UserProfile;
 
   [Authorize(Roles = "Members")]
   public class ContactsController : Controller

@@ -15,6 +15,7 @@ using daltebex.Models;
 using daltebex.DownloadDocumentsServiceReference;
 using daltebex.AssureSignServiceReference;
 using daltebex.Helpers;
+using Source = daltebex.InteractionsServiceReference.Source;
 
 namespace daltebex.Controllers
 {
@@ -341,7 +342,7 @@ namespace daltebex.Controllers
                                 role = Role.user;
                                 source = Source.nonmember;
                                 ContactsClient cc = new ContactsClient();
-                                string[] nonmemberIds = cc.GetNonMemberIdsByEmail(User.Identity.Name);
+                                List<string> nonmemberIds = cc.GetNonMemberIdsByEmail(User.Identity.Name);
                                 foreach (string nid in nonmemberIds)
                                 {
                                     if (nonmemberUsers.Contains(nid))

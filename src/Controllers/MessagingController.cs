@@ -8,6 +8,7 @@ using daltebex.MessagingServiceReference;
 using daltebex.ContactsServiceReference;
 using daltebex.OrganizationServiceReference;
 using daltebex.DownloadDocumentsServiceReference;
+using MessageStatus = daltebex.MessagingServiceReference.MessageStatus;
 
 namespace daltebex.Controllers
 {

@@ -6,7 +6,6 @@ using System.Text;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Security;
-using WebMatrix.WebData;
 using Twilio;
 using System.Net.Mail;
 using System.Configuration;
@@ -64,10 +63,10 @@ namespace daltebex.Controllers
     {
       MembershipUser u = Membership.GetUser(model.UserName);
 
-      string oldPassword = u.ResetPassword();
-      u.ChangePassword(oldPassword, model.Password);
       u.IsApproved = true;
       Membership.UpdateUser(u);
+      string oldPassword = u.ResetPassword();
+      u.ChangePassword(oldPassword, model.Password);
 
       if (Membership.ValidateUser(model.UserName, model.Password))
       {

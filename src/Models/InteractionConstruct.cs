@@ -3,6 +3,7 @@ using daltebex.ContactsServiceReference;
 using daltebex.InteractionsServiceReference;
 using daltebex.PatientsServiceReference;
 using daltebex.ProfileServiceReference;
+using Patient = daltebex.PatientsServiceReference.Patient;
 
 namespace daltebex.Models
 {

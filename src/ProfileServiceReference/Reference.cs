@@ -40,5 +40,9 @@ namespace daltebex.ProfileServiceReference {
         /// <remarks/>
         [System.Runtime.Serialization.EnumMemberAttribute()]
         None = 2,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Checkbox = 3,
     }
 }
