@@ -38,6 +38,14 @@ namespace daltebex.Stubs.Backend
         public string ProfilePicFile { get; set; }
     }
 
+    /// <summary>A member's patient: the patient, the member who added it, and its documents' ids in <see cref="Store.Documents"/>.</summary>
+    public class PatientRecord
+    {
+        public string Owner { get; set; }
+        public daltebex.PatientsServiceReference.Patient Patient { get; set; }
+        public List<string> DocumentIds = new List<string>();
+    }
+
     public class Seed
     {
         public List<ProfileRecord> Members { get; set; }
@@ -56,6 +64,9 @@ namespace daltebex.Stubs.Backend
         public static List<OrganizationRecord> Organizations = new List<OrganizationRecord>();
         public static List<ProfileUploadedDocument> ProfileDocuments = new List<ProfileUploadedDocument>();
         public static Dictionary<string, string> ProfileDocumentOwners = new Dictionary<string, string>();
+        /// <summary>Each member's personal contacts (members: ContactID is the member's user name; non-members: an id of their own).</summary>
+        public static Dictionary<string, List<Contact>> UserContacts = new Dictionary<string, List<Contact>>(StringComparer.OrdinalIgnoreCase);
+        public static List<PatientRecord> Patients = new List<PatientRecord>();
         /// <summary>Every stored document (profile, patient, comment, message) by id, for DownloadDocuments.</summary>
         public static Dictionary<string, DaltebexDocument> Documents = new Dictionary<string, DaltebexDocument>();
 
