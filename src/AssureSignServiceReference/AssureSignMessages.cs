@@ -23,10 +23,6 @@ namespace daltebex.AssureSignServiceReference {
         
         public SubmitWithFileResponse() {
         }
-        
-        public SubmitWithFileResponse(daltebex.AssureSignServiceReference.DocumentResult[] SubmitWithFileResult) {
-            this.SubmitWithFileResult = SubmitWithFileResult;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()] [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")] [System.ServiceModel.MessageContractAttribute(WrapperName="AsyncSubmitWithFile", WrapperNamespace="https://www.assuresign.net/Services/DocumentNOW/Submit", IsWrapped=true)] public class AsyncSubmitWithFileRequest { }
@@ -60,10 +56,6 @@ namespace daltebex.AssureSignServiceReference {
         public daltebex.AssureSignServiceReference.DocumentStatusCheckResult[] DocumentStatusCheckResults;
         
         public CheckStatusResponse() {
-        }
-        
-        public CheckStatusResponse(daltebex.AssureSignServiceReference.DocumentStatusCheckResult[] DocumentStatusCheckResults) {
-            this.DocumentStatusCheckResults = DocumentStatusCheckResults;
         }
     }
     
