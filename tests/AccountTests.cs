@@ -37,30 +37,34 @@ namespace Tests
         [Fact]
         public void MemberActivatesBySmsAndSignsInToThePageAskedFor()
         {
+            string name = Browser.NewEmail("sms");
+            string id = NewAccount(name, "0 days");
             Browser b = new Browser();
-            Page form = b.Get("/Portal/Register?ID=" + Browser.Members["carla.diaz@harbor.example"]);
-            Assert.Contains("carla.diaz@harbor.example", form.Body);
-            Page status = b.Post("/Portal/ActivateAccount", "UserName", "carla.diaz@harbor.example", "Password", "Carla-pass1",
-                "optionsSendType", "sms", "sms_area_code", "207", "sms_first", "555", "sms_last", "0199");
+            Page form = b.Get("/Portal/Register?ID=" + id);
+            Assert.Contains(name, form.Body);
+            string phone = new Random().Next(1000, 9999).ToString();
+            Page status = b.Post("/Portal/ActivateAccount", "UserName", name, "Password", "Sms-pass1",
+                "optionsSendType", "sms", "sms_area_code", "207", "sms_first", "555", "sms_last", phone);
             Assert.Contains("A text message with a new key code has been sent", status.Body);
             string sms = Directory.GetFiles(Path.Combine(Browser.RunFolder, "sms")).OrderBy(f => f).Select(File.ReadAllText)
-                .Last(t => t.Contains("To: +12075550199"));
+                .Last(t => t.Contains("To: +1207555" + phone));
             string keyCode = Regex.Match(sms, @"keycode is: (\d+)").Groups[1].Value;
 
-            Page reached = new Browser().SignIn("carla.diaz@harbor.example", "Carla-pass1", keyCode, "/Account/AccountStatus?message=hello");
+            Page reached = new Browser().SignIn(name, "Sms-pass1", keyCode, "/Account/AccountStatus?message=hello");
             Assert.Equal("/Account/AccountStatus?message=hello", reached.Url);
-            Assert.Contains("Signed in as carla.diaz@harbor.example", reached.Body);
+            Assert.Contains("Signed in as " + name, reached.Body);
         }
 
         [Fact]
         public void WrongPasswordAndWrongKeyCodeAreRefused()
         {
-            string keyCode = Browser.Activate("ben.ortiz@clinic.example", Browser.Members["ben.ortiz@clinic.example"]);
+            string name = Browser.NewEmail("refused");
+            string keyCode = Browser.Activate(name, NewAccount(name, "0 days"));
             Browser b = new Browser();
-            Page wrongPassword = b.Post("/Account/Login", "UserName", "ben.ortiz@clinic.example", "Password", "not-it");
+            Page wrongPassword = b.Post("/Account/Login", "UserName", name, "Password", "not-it");
             Assert.Contains("The user name or password provided is incorrect.", wrongPassword.Body);
 
-            b.Post("/Account/Login", "UserName", "ben.ortiz@clinic.example", "Password", Browser.Password);
+            b.Post("/Account/Login", "UserName", name, "Password", Browser.Password);
             string wrongCode = keyCode == "000000" ? "000001" : "000000";
             Page refused = b.Post("/Account/KeyCode", "TwoFactorCode", wrongCode);
             Assert.Contains("The key code provided is incorrect.", refused.Body);
@@ -74,14 +78,24 @@ namespace Tests
             Assert.Contains("Not found", new Browser().Get("/Portal/Register?ID=" + Guid.NewGuid()).Body);
 
             // an unapproved account whose last activity is older than NewUserTimeoutDays
-            string id = Guid.NewGuid().ToString();
             string name = Browser.NewEmail("expired");
-            string old = "datetime('now', '-30 days')";
-            Sqlite("INSERT INTO Users (pId, Username, ApplicationName, Email, Password, IsApproved, LastActivityDate, LastLoginDate, " +
-                "LastPasswordChangedDate, CreationDate, IsLockedOut, LastLockedOutDate) VALUES ('" + id + "', '" + name + "', '/', '" + name +
-                "', '', 0, " + old + ", " + old + ", " + old + ", " + old + ", 0, " + old + ")");
+            string id = NewAccount(name, "-30 days");
             Assert.Contains("Expired", new Browser().Get("/Portal/Register?ID=" + id).Body);
             Assert.Equal("0", Sqlite("SELECT COUNT(*) FROM Users WHERE Username = '" + name + "'"));
+        }
+
+        /// <summary>An unapproved member account, as the portal's members arrive; returns its registration id.</summary>
+        static string NewAccount(string name, string age)
+        {
+            string id = Guid.NewGuid().ToString();
+            string date = "datetime('now', 'localtime', '" + age + "')";
+            Sqlite("INSERT INTO Users (pId, Username, ApplicationName, Email, Comment, Password, PasswordQuestion, PasswordAnswer, IsApproved, " +
+                "LastActivityDate, LastLoginDate, LastPasswordChangedDate, CreationDate, IsLockedOut, LastLockedOutDate, FailedPasswordAttemptCount, " +
+                "FailedPasswordAttemptWindowStart, FailedPasswordAnswerAttemptCount, FailedPasswordAnswerAttemptWindowStart) VALUES ('" + id + "', '" +
+                name + "', '/', '" + name + "', '', '', '', '', 0, " + date + ", " + date + ", " + date + ", " + date + ", 0, " + date + ", 0, " +
+                date + ", 0, " + date + "); " +
+                "INSERT INTO UsersInRoles (Username, Rolename, ApplicationName) VALUES ('" + name + "', 'Members', '/')");
+            return id;
         }
 
         [Fact]
@@ -93,7 +107,7 @@ namespace Tests
         static string Sqlite(string sql)
         {
             string db = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../src/App_Data/aspnetdb.sqlite");
-            var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("sqlite3", "\"" + db + "\" \"" + sql.Replace("\"", "\\\"") + "\"")
+            var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("sqlite3", "-cmd \".timeout 10000\" \"" + db + "\" \"" + sql.Replace("\"", "\\\"") + "\"")
             { RedirectStandardOutput = true, UseShellExecute = false });
             string output = p.StandardOutput.ReadToEnd().Trim();
             p.WaitForExit();

@@ -77,6 +77,7 @@ namespace daltebex.Controllers
                 ic.MemberContacts = contactList.Members;
                 ic.NonMemberContacts = contactList.NonMembers;
             }
+            Session["transactionsConstruct"] = ic;
             Transaction singleTransaction = new Transaction();
             bool newStatus = false;
             foreach (Transaction t in ic.Transactions)
@@ -280,7 +281,7 @@ namespace daltebex.Controllers
                     }
                 }
             }
-            return RedirectToAction("OpenedTransaction", new { tid = hdn_transaction_id });
+            return RedirectToAction("Interaction", new { tid = hdn_transaction_id });
         }
 
         [HttpPost]

@@ -164,7 +164,7 @@ namespace daltebex.Controllers
                                                                    reply_message_subject, reply_message_body, distinctRecipients, 
                                                                    reply_file_names, reply_file_types, reply_file_bytes);
             }
-            return RedirectToAction("OpenedMessage", new { mid = reply_hidden_mid });
+            return RedirectToAction("Message", new { mid = reply_hidden_mid });
         }
 
         [HttpPost]

@@ -121,8 +121,6 @@ namespace daltebex.Controllers
             string xmlFile = Server.MapPath("~/Views/Patients/CCD.xml");
             string xsltFile = Server.MapPath("~/Views/Patients/CCDWrite.xsl");
 
-            Response.AddCacheDependency(new CacheDependency(xmlFile), new CacheDependency(xsltFile));
-
             CCD model = new CCD
             {
                 CCD_XML_Filename = xmlFile,
@@ -243,7 +241,7 @@ namespace daltebex.Controllers
 
             if (model.PatientDocuments != null && model.PatientDocuments.Count > 0)
             {
-                foreach (PatientDocument doc in model.PatientDocuments)
+                foreach (PatientDocument doc in model.PatientDocuments.Where(d => d.UploadedFile != null))
                 {
                     var streamFile = new byte[doc.UploadedFile.ContentLength];
                     doc.UploadedFile.InputStream.Read(streamFile, 0, doc.UploadedFile.ContentLength);
@@ -263,8 +261,6 @@ namespace daltebex.Controllers
             XmlDocument xmlDoc = JsonConvert.DeserializeXmlNode(myPatient.CCD);
 
             string xsltFile = Server.MapPath("~/Views/Patients/CCDRead.xsl");
-
-            Response.AddCacheDependency(new CacheDependency(xsltFile));
 
             CCD model = new CCD
             {
@@ -306,8 +302,6 @@ namespace daltebex.Controllers
             XmlDocument xmlDoc = JsonConvert.DeserializeXmlNode(myPatient.CCD);
 
             string xsltFile = Server.MapPath("~/Views/Patients/CCDEdit.xsl");
-
-            Response.AddCacheDependency(new CacheDependency(xsltFile));
 
 
             CCD model = new CCD

@@ -168,7 +168,7 @@ namespace daltebex.Controllers
       }
       if (signedDocumentsRetrieved)
       {
-        return RedirectToAction("OpenedTransaction", new { tid = tid });
+        return RedirectToAction("Interaction", new { tid = tid });
       }
       return View(trn);
     }

@@ -23,6 +23,18 @@ namespace daltebex.Stubs.Backend
             Store.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed"));
 
             // services: one Host(...) line each
+            Host(typeof(MessagingService), typeof(IMessaging), "Messaging");
+            Host(typeof(TransactionsService), typeof(ITransactions), "Transactions");
+            Host(typeof(AssureSignService), typeof(ISubmitService), "AssureSign/Submit");
+            Host(typeof(AssureSignService), typeof(ILinkService), "AssureSign/Link");
+            Host(typeof(AssureSignService), typeof(ICheckStatusService), "AssureSign/CheckStatus");
+            Host(typeof(AssureSignService), typeof(IDownloadService), "AssureSign/Download");
+            SigningPage.Start(SigningAddress);
+            Host(typeof(ContactsService), typeof(IContacts), "Contacts");
+            Host(typeof(OrganizationsService), typeof(IOrganizations), "Organizations");
+            Host(typeof(ProfileService), typeof(IProfile), "Profile");
+            Host(typeof(DownloadDocumentsService), typeof(IDownloadDocuments), "DownloadDocuments");
+            Host(typeof(PatientsService), typeof(IPatients), "Patients");
 
             Console.WriteLine("Back-end stand-in listening at " + BaseAddress);
             Thread.Sleep(Timeout.Infinite);

@@ -35,6 +35,7 @@ namespace daltebex.Stubs.Backend
 
     public class ProfileRecord : UserProfile
     {
+        [JsonProperty] // UserProfile is a data contract, so Json.NET reads only marked members
         public string ProfilePicFile { get; set; }
     }
 
