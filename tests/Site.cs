@@ -63,7 +63,7 @@ namespace Tests
             return Read(client.PostAsync(BaseUrl + path, new FormUrlEncodedContent(fields)).Result);
         }
 
-        /// <summary>A multipart form post; files are (field name, file name, content type, bytes).</summary>
+        /// <summary>A multipart form post; files are (field name, file name, content type, bytes); a file name "" sends an empty file input.</summary>
         public Page PostFiles(string path, string[] nameValuePairs, params Tuple<string, string, string, byte[]>[] files)
         {
             MultipartFormDataContent content = new MultipartFormDataContent();
@@ -75,7 +75,16 @@ namespace Tests
             {
                 ByteArrayContent file = new ByteArrayContent(f.Item4);
                 file.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(f.Item3);
-                content.Add(file, f.Item1, f.Item2);
+                if (f.Item2 == "")
+                {
+                    // the part a browser sends for a file input left empty
+                    file.Headers.ContentDisposition = new System.Net.Http.Headers.ContentDispositionHeaderValue("form-data") { Name = "\"" + f.Item1 + "\"", FileName = "\"\"" };
+                    content.Add(file);
+                }
+                else
+                {
+                    content.Add(file, f.Item1, f.Item2);
+                }
             }
             return Read(client.PostAsync(BaseUrl + path, content).Result);
         }

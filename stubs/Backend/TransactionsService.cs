@@ -118,7 +118,8 @@ namespace daltebex.Stubs.Backend
                 CommentRecord last = t.Comments.LastOrDefault();
                 if (!string.IsNullOrEmpty(comment) && !(last != null && last.Comment.SourceId == uid && last.Comment.Comment == comment))
                 {
-                    NewComment(t, uid, Source.member, Same(uid, t.Transaction.UserId) ? Role.admin : role, comment);
+                    TransactionMember inviter = t.Transaction.Members.FirstOrDefault(m => Same(m.UserId, uid));
+                    NewComment(t, uid, Source.member, Same(uid, t.Transaction.UserId) ? Role.admin : inviter != null ? inviter.Role : Role.user, comment);
                 }
                 return Copy(t, uid, false);
             }
