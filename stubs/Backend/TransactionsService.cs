@@ -71,7 +71,7 @@ namespace daltebex.Stubs.Backend
                 }
                 foreach (string n in nonmemberids ?? new List<string>())
                 {
-                    AddNonMember(t, uid, n);
+                    AddNonMember(t, n);
                 }
                 NewComment(t, uid, Source.member, Role.admin, comment);
                 Transactions.Add(t);
@@ -112,7 +112,7 @@ namespace daltebex.Stubs.Backend
                 }
                 else
                 {
-                    AddNonMember(t, uid, inviteduid);
+                    AddNonMember(t, inviteduid);
                 }
                 // one invitation note for the several people invited from one form
                 CommentRecord last = t.Comments.LastOrDefault();
@@ -239,19 +239,16 @@ namespace daltebex.Stubs.Backend
             }
         }
 
-        /// <summary>Adds a non-member contact of the inviting user (personal, or of an organization or group) by its contact id.</summary>
-        static void AddNonMember(TransactionRecord t, string uid, string contactid)
+        /// <summary>Adds a non-member contact (personal, or of an organization or group) by its contact id, which is unique.</summary>
+        static void AddNonMember(TransactionRecord t, string contactid)
         {
             if (t.Transaction.NonMembers.Any(n => n.UserId == contactid))
             {
                 return;
             }
-            List<Contact> personal;
-            Store.UserContacts.TryGetValue(uid ?? "", out personal);
-            Contact c = (personal ?? new List<Contact>())
-                .Concat(Store.Organizations.SelectMany(o => (o.Contacts ?? new List<Contact>())
-                    .Concat((o.Groups ?? new List<Group>()).SelectMany(g => g.Contacts ?? new List<Contact>()))))
-                .FirstOrDefault(r => r.Type == daltebex.ContactsServiceReference.Source.nonmember && r.ContactID == contactid);
+            Contact c = ContactsService.AllLists()
+                .Select(l => ContactsService.Find(l, contactid, daltebex.ContactsServiceReference.Source.nonmember))
+                .FirstOrDefault(r => r != null);
             if (c == null)
             {
                 throw new FaultException("No non-member contact " + contactid);
