@@ -27,6 +27,13 @@ namespace Tests
             return Regex.Split(page.Body, "<h3>").First(s => s.StartsWith(heading));
         }
 
+        /// <summary>The names and values of the fields in this part of a page that have a value, in turn.</summary>
+        public static string[] Fields(string form)
+        {
+            return Regex.Matches(form, "name=\"([^\"]*)\" value=\"([^\"]*)\"").Cast<Match>()
+                .SelectMany(m => new[] { m.Groups[1].Value, System.Net.WebUtility.HtmlDecode(m.Groups[2].Value) }).ToArray();
+        }
+
         /// <summary>The tags shown on the row of this e-mail in a section, or null if the row is not there.</summary>
         static string Tags(string section, string email)
         {
@@ -209,9 +216,7 @@ namespace Tests
             Assert.Contains("Bad Mail, Nowhere, INVALID FORMAT", Section(review, "Invalid rows"));
 
             string form = review.Body.Substring(review.Body.IndexOf("UploadComplete"));
-            string[] fields = Regex.Matches(form, "name=\"([^\"]*)\" value=\"([^\"]*)\"").Cast<Match>()
-                .SelectMany(m => new[] { m.Groups[1].Value, System.Net.WebUtility.HtmlDecode(m.Groups[2].Value) }).ToArray();
-            Assert.Equal("/Contacts", b.Post("/Contacts/UploadComplete", fields).Url);
+            Assert.Equal("/Contacts", b.Post("/Contacts/UploadComplete", Fields(form)).Url);
             string personal = Section(b.Get("/Contacts"), "Personal contacts");
             Assert.Contains("MemberProfile?mid=carla.diaz%40harbor.example", personal);
             Assert.Contains("Fresh Care, LLC", personal);

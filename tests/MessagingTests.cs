@@ -157,8 +157,10 @@ namespace Tests
         public void GroupMessageToACommaSeparatedListReachesEveryone()
         {
             string subject = NewSubject("Group");
-            anna.PostFiles("/Messaging/New", new[] { "new_message_to_emails", MessagingMembers.BenName + "," + MessagingMembers.AnnaName,
-                "new_message_subject", subject, "new_message_body", "to the team", "hdn_orgid", "org-riverside", "hdn_grpid", "grp-behavioral" }, NoFile);
+            string form = ContactsTests.Section(anna.Get("/Contacts"), "Group: Behavioral Health Team");
+            string[] fields = ContactsTests.Fields(form.Substring(form.IndexOf("action=\"/Messaging/New\"")));
+            Assert.Contains("hdn_grpid", fields);
+            anna.PostFiles("/Messaging/New", fields.Concat(new[] { "new_message_subject", subject, "new_message_body", "to the team" }).ToArray(), NoFile);
             string mid = GroupId(ben.Get("/Messaging"), subject);
             Assert.NotEqual("", mid);
             Assert.Contains(MessagingMembers.BenName, ben.Get("/Messaging/Message?mid=" + mid).Body);
