@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Tests
@@ -48,8 +49,18 @@ namespace Tests
         {
             Browser b = Browser.Member(Anna);
             b.Post("/Contacts/DeleteMember", "hdn_mbr_id", Carla);
-            Assert.Equal("/Community", b.Get("/Community/AddContactMember?UID=" + Carla).Url);
+            b.Get("/Community/AddContactMember?UID=" + Carla);
+            Assert.DoesNotContain("MemberProfile?mid=carla.diaz%40harbor.example", ContactsTests.Section(b.Get("/Contacts"), "Personal contacts"));
+            Assert.Equal("/Community", AddContact(b, Carla).Url);
             Assert.Contains("MemberProfile?mid=carla.diaz%40harbor.example", ContactsTests.Section(b.Get("/Contacts"), "Personal contacts"));
+        }
+
+        /// <summary>Adds a member to the contacts with the form on the member's profile page.</summary>
+        internal static Page AddContact(Browser b, string uid)
+        {
+            string form = b.Get("/Community/MemberProfile?mid=" + uid).Body;
+            string token = Regex.Match(form, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+            return b.Post("/Community/AddContactMember", "__RequestVerificationToken", token, "UID", uid);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -87,7 +88,7 @@ namespace Tests
         [Fact]
         public void AddingAnExistingContactAgainIsRefused()
         {
-            b.Get("/Community/AddContactMember?UID=" + Carla);
+            CommunityTests.AddContact(b, Carla);
             Page member = b.Post("/Contacts/Add", "contact_first_name", "Carla", "contact_last_name", "Diaz", "contact_email", Carla);
             Assert.Contains("Carla Diaz is already a personal contact.", member.Body);
 
@@ -113,6 +114,11 @@ namespace Tests
             Assert.Contains("Nina  Renamed", personal);
             Assert.Contains("Hillside", personal);
             Assert.Contains("555-000-1111", personal);
+
+            // another member's form posted with this contact's id changes nothing
+            Browser.Member(Carla).Post("/Contacts/Update", "contact_UID", id, "contact_first_name", "Mallory", "contact_last_name", "Renamed",
+                "orgid", "", "grpid", "");
+            Assert.DoesNotContain("Mallory", Section(b.Get("/Contacts"), "Personal contacts"));
         }
 
         [Fact]
@@ -120,12 +126,20 @@ namespace Tests
         {
             string email = Browser.NewEmail("delete");
             string id = NewNonMember(email);
-            b.Get("/Community/AddContactMember?UID=" + Carla);
+            CommunityTests.AddContact(b, Carla);
             foreach (string location in new[] { "organization", "group" })
             {
                 CopyMove(id, "nonmember", "", "copy", location);
                 CopyMove(Carla, "member", "", "copy", location);
             }
+            // a member of another organization deletes nothing of this one
+            Browser carla = Browser.Member(Carla);
+            carla.Post("/Contacts/DeleteGroupNonMember", "hdn_grp_nonmbr_id", id, "hdn_grp_org_id_n", Org, "hdn_grp_id_n", Group);
+            carla.Post("/Contacts/DeleteOrganizationNonMember", "hdn_org_nonmbr_id", id, "hdn_org_id_n", Org);
+            Page kept = b.Get("/Contacts");
+            Assert.Contains(email, Section(kept, "Group:"));
+            Assert.Contains(email, Section(kept, "Organization contacts"));
+
             b.Post("/Contacts/DeleteGroupMember", "hdn_grp_mbr_id", Carla, "hdn_grp_org_id_m", Org, "hdn_grp_id_m", Group);
             b.Post("/Contacts/DeleteGroupNonMember", "hdn_grp_nonmbr_id", id, "hdn_grp_org_id_n", Org, "hdn_grp_id_n", Group);
             Page index = b.Get("/Contacts");
@@ -162,7 +176,7 @@ namespace Tests
             Assert.DoesNotContain(email, Section(index, "Organization contacts"));
             Assert.Contains(email, Section(index, "Group: Behavioral Health Team"));
 
-            b.Get("/Community/AddContactMember?UID=" + Carla);
+            CommunityTests.AddContact(b, Carla);
             CopyMove(Carla, "member", "", "move", "organization");
             index = b.Get("/Contacts");
             Assert.DoesNotContain(Carla, Section(index, "Personal contacts"));
@@ -177,10 +191,13 @@ namespace Tests
         {
             string email = Browser.NewEmail("tag");
             string id = NewNonMember(email);
-            b.Get("/Community/AddContactMember?UID=" + Carla);
+            CommunityTests.AddContact(b, Carla);
             string tag = "Tag " + Guid.NewGuid().ToString("N").Substring(0, 6);
             Assert.Equal("/Contacts/Organize", b.Post("/Contacts/CreateContactGroup", "input_group_name_tag", tag,
                 "select_contacts_selected", Carla, "select_contacts_selected", "non_" + id, "hdn_org", "", "hdn_grp", "").Url);
+            Page none = b.Post("/Contacts/CreateContactGroup", "input_group_name_tag", tag, "hdn_org", "", "hdn_grp", "");
+            Assert.Equal(HttpStatusCode.OK, none.Status);
+            Assert.Equal("/Contacts/Organize", none.Url);
             CopyMove(id, "nonmember", "", "copy", "organization");
             CopyMove(id, "nonmember", "", "copy", "group");
             b.Post("/Contacts/CreateContactGroup", "input_group_name_tag", tag + " org", "select_contacts_selected", "non_" + id, "hdn_org", Org, "hdn_grp", "");
@@ -208,12 +225,14 @@ namespace Tests
                 "Carla,,Diaz,Harbor Health,,,,,,,," + Carla + "\n" +
                 "Fred,Q,Fresh,\"Fresh Care, LLC\",RN,1 Main St,,Salem,OR,97301,(503) 555-0142," + fresh + "\n" +
                 "Nina,,Tester,Lakeside,,,,,,,," + known + "\n" +
-                "Bad,,Mail,Nowhere,,,,,,,,not-an-email\n";
+                "Bad,,Mail,Nowhere,,,,,,,,not-an-email\n" +
+                "Short,,Row\n";
             Page review = b.PostFiles("/Contacts/Upload", new string[0], Browser.File("file", "contacts.csv", "text/csv", csv));
             Assert.Contains(Carla, Section(review, "New members"));
             Assert.Contains(fresh, Section(review, "New non-members"));
             Assert.Contains(known, Section(review, "Already contacts"));
             Assert.Contains("Bad Mail, Nowhere, INVALID FORMAT", Section(review, "Invalid rows"));
+            Assert.Contains("Short Row, MISSING, INVALID FORMAT", Section(review, "Invalid rows"));
 
             string form = review.Body.Substring(review.Body.IndexOf("UploadComplete"));
             Assert.Equal("/Contacts", b.Post("/Contacts/UploadComplete", Fields(form)).Url);

@@ -64,7 +64,7 @@ namespace Tests
                 Send(ben, MessagingMembers.AnnaName, tag + " #" + i);
             }
 
-            anna.Get("/Community/AddContactMember?UID=" + MessagingMembers.BenName);
+            CommunityTests.AddContact(anna, MessagingMembers.BenName);
 
             List<List<string>> pages = new List<List<string>>();
             Page page = anna.Get("/Messaging");

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using daltebex.ContactsServiceReference;
+using daltebex.Helpers;
 using daltebex.Models;
 
 namespace daltebex.Controllers
@@ -67,6 +68,8 @@ namespace daltebex.Controllers
             return View(orgDetail);
         }
 
+        [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult AddContactMember(string UID)
         {
             cClient.AddUserContactMember(User.Identity.Name, UID);
@@ -94,7 +97,14 @@ namespace daltebex.Controllers
             
         }
 
-        
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                ServiceClients.Release(cClient, pClient);
+            }
+            base.Dispose(disposing);
+        }
 
     }
 }

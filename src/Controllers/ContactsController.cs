@@ -10,6 +10,7 @@ namespace daltebex.Controllers
   using daltebex.OrganizationServiceReference;
   using System.Net.Mail;
   using daltebex.Models;
+  using daltebex.Helpers;
   using daltebex.ProfileServiceReference;
   using System.IO;
   using Microsoft.VisualBasic.FileIO;
@@ -70,7 +71,10 @@ namespace daltebex.Controllers
     [HttpPost]
     public ActionResult DeleteOrganizationMember(string hdn_org_mbr_id, string hdn_org_id_m)
     {
-      orgClient.DeleteMemberFromOrganizationContacts(hdn_org_id_m, hdn_org_mbr_id);
+      if (IsUserOrganization(hdn_org_id_m))
+      {
+        orgClient.DeleteMemberFromOrganizationContacts(hdn_org_id_m, hdn_org_mbr_id);
+      }
 
       return RedirectToAction("Index");
     }
@@ -78,7 +82,10 @@ namespace daltebex.Controllers
     [HttpPost]
     public ActionResult DeleteOrganizationNonMember(string hdn_org_nonmbr_id, string hdn_org_id_n)
     {
-      orgClient.DeleteNonMemberFromOrganizationContacts(hdn_org_id_n, hdn_org_nonmbr_id);
+      if (IsUserOrganization(hdn_org_id_n))
+      {
+        orgClient.DeleteNonMemberFromOrganizationContacts(hdn_org_id_n, hdn_org_nonmbr_id);
+      }
 
       return RedirectToAction("Index");
     }
@@ -86,7 +93,10 @@ namespace daltebex.Controllers
     [HttpPost]
     public ActionResult DeleteGroupMember(string hdn_grp_mbr_id, string hdn_grp_org_id_m, string hdn_grp_id_m)
     {      
-      orgClient.DeleteMemberFromOrganizationGroupContacts(hdn_grp_org_id_m, hdn_grp_id_m, hdn_grp_mbr_id);
+      if (IsUserOrganization(hdn_grp_org_id_m))
+      {
+        orgClient.DeleteMemberFromOrganizationGroupContacts(hdn_grp_org_id_m, hdn_grp_id_m, hdn_grp_mbr_id);
+      }
 
       return RedirectToAction("Index");
     }
@@ -94,7 +104,10 @@ namespace daltebex.Controllers
     [HttpPost]
     public ActionResult DeleteGroupNonMember(string hdn_grp_nonmbr_id, string hdn_grp_org_id_n, string hdn_grp_id_n)
     {
-      orgClient.DeleteNonMemberFromOrganizationGroupContacts(hdn_grp_org_id_n, hdn_grp_id_n, hdn_grp_nonmbr_id);
+      if (IsUserOrganization(hdn_grp_org_id_n))
+      {
+        orgClient.DeleteNonMemberFromOrganizationGroupContacts(hdn_grp_org_id_n, hdn_grp_id_n, hdn_grp_nonmbr_id);
+      }
 
       return RedirectToAction("Index");
     }
@@ -111,6 +124,12 @@ namespace daltebex.Controllers
       string CopyMoveType = optionsCopyMoveType;
       string CurrentOrganizationId = hdn_copymove_orgid;
       string CCType = hdn_copymove_cid_type;
+
+      // the contact is copied or moved out of the current organization: only the user's own
+      if (!String.IsNullOrEmpty(CurrentOrganizationId) && !IsUserOrganization(CurrentOrganizationId))
+      {
+        return RedirectToAction("Index");
+      }
 
       if (CCType == "member")
       {
@@ -183,8 +202,15 @@ namespace daltebex.Controllers
     string contact_title, string contact_address_1, string contact_address_2, string contact_city, string contact_state,
     string contact_zip, string contact_phone, string contact_organization, string orgid, string grpid)
     {
-      cClient.UpdateUserContactNonMember(contact_UID, contact_first_name, contact_initial, contact_last_name,
-      contact_title, contact_address_1, contact_address_2, contact_city, contact_state, contact_zip, contact_phone, contact_organization);
+      // only a contact in the user's own lists: personal, organization or group contacts
+      ContactsGeneric c = cClient.GetUserContactsGeneric(User.Identity.Name, false);
+      Predicate<Contact> isThisContact = contact => contact.ContactID == contact_UID;
+      if (c.PersonalContacts.Exists(isThisContact) || (c.Organization != null &&
+          (c.Organization.Contacts.Exists(isThisContact) || c.Organization.Groups.Exists(g => g.Contacts.Exists(isThisContact)))))
+      {
+        cClient.UpdateUserContactNonMember(contact_UID, contact_first_name, contact_initial, contact_last_name,
+        contact_title, contact_address_1, contact_address_2, contact_city, contact_state, contact_zip, contact_phone, contact_organization);
+      }
 
       return RedirectToAction("Index");
     }    
@@ -192,6 +218,7 @@ namespace daltebex.Controllers
     [HttpPost]
     public ActionResult CreateContactGroup(string input_group_name_tag, string[] select_contacts_selected, string hdn_org, string hdn_grp)
     {
+      select_contacts_selected = select_contacts_selected ?? new string[0];
       if (hdn_org == "" && hdn_grp == "")
       {
         foreach (string c in select_contacts_selected)
@@ -330,7 +357,8 @@ namespace daltebex.Controllers
 
         while (csvReader.EndOfData == false)
         {
-          string[] fields = csvReader.ReadFields();
+          // a short row reads as empty fields for the columns it lacks
+          string[] fields = csvReader.ReadFields().Concat(Enumerable.Repeat("", 12)).ToArray();
 
           Contact tempC = new Contact
           {
@@ -511,9 +539,27 @@ namespace daltebex.Controllers
         Body = emailbody
       };
       message.To.Add(email);
-      SmtpClient SmtpClient = new SmtpClient();
+      using (message)
+      using (SmtpClient SmtpClient = new SmtpClient())
+      {
+        SmtpClient.Send(message);
+      }
+    }
 
-      SmtpClient.Send(message);
+    /// <summary>Whether the organization is the one that the user belongs to.</summary>
+    private bool IsUserOrganization(string orgid)
+    {
+      var organization = cClient.GetUserContactsGeneric(User.Identity.Name, false).Organization;
+      return organization != null && organization.Id == orgid;
+    }
+
+    protected override void Dispose(bool disposing)
+    {
+      if (disposing)
+      {
+        ServiceClients.Release(cClient, orgClient, profileClientService);
+      }
+      base.Dispose(disposing);
     }
 
   }
