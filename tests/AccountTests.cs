@@ -43,7 +43,7 @@ namespace Tests
             Page form = b.Get("/Portal/Register?ID=" + id);
             Assert.Contains(name, form.Body);
             string phone = new Random().Next(1000, 9999).ToString();
-            Page status = b.Post("/Portal/ActivateAccount", "UserName", name, "Password", "Sms-pass1",
+            Page status = b.Post("/Portal/ActivateAccount", "ID", id, "UserName", name, "Password", "Sms-pass1",
                 "optionsSendType", "sms", "sms_area_code", "207", "sms_first", "555", "sms_last", phone);
             Assert.Contains("A text message with a new key code has been sent", status.Body);
             string sms = Directory.GetFiles(Path.Combine(Browser.RunFolder, "sms")).OrderBy(f => f).Select(File.ReadAllText)
@@ -69,6 +69,11 @@ namespace Tests
             Page refused = b.Post("/Account/KeyCode", "TwoFactorCode", wrongCode);
             Assert.Contains("The key code provided is incorrect.", refused.Body);
             Assert.DoesNotContain("Signed in as", refused.Body);
+
+            // an activation that names the user without the registration link's id sets no password
+            new Browser().Post("/Portal/ActivateAccount", "UserName", name, "Password", "Taken-123", "optionsSendType", "email");
+            Page taken = new Browser().Post("/Account/Login", "UserName", name, "Password", "Taken-123");
+            Assert.Contains("The user name or password provided is incorrect.", taken.Body);
         }
 
         [Fact]

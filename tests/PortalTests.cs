@@ -41,6 +41,7 @@ namespace Tests
                 Browser.File("new_message_files", "diary.txt", "text/plain", "slept well"));
             Page after = InteractionsTests.PostWithEmptyFile(p, "/Portal/Reply", "new_message_files", reply.Concat(new[] { "reply_transaction_body", "No file this time" }).ToArray());
             Assert.Contains("No file this time", after.Body);
+            Assert.Contains("Nobody ticked", p.Post("/Portal/Reply", "reply_hidden_tid", tid, "reply_transaction_body", "Nobody ticked").Body);
 
             anna = Browser.Member(Anna);
             Page seen = anna.Get("/Interactions/Interaction?tid=" + tid);

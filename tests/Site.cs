@@ -124,7 +124,7 @@ namespace Tests
         {
             Browser b = new Browser();
             b.Get("/Portal/Register?ID=" + registrationId);
-            b.Post("/Portal/ActivateAccount", "UserName", userName, "Password", Password, "optionsSendType", "email");
+            b.Post("/Portal/ActivateAccount", "ID", registrationId, "UserName", userName, "Password", Password, "optionsSendType", "email");
             return Regex.Match(Mail(userName, "key code is"), @"key code is: (\d+)").Groups[1].Value;
         }
 

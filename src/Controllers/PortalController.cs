@@ -1,3 +1,4 @@
+using daltebex.Helpers;
 using daltebex.Models;
 using System;
 using System.Collections.Generic;
@@ -59,9 +60,14 @@ namespace daltebex.Controllers
       return View(m);
     }
 
-    public ActionResult ActivateAccount(LoginModel model, string optionsSendType, string sms_area_code, string sms_first, string sms_last)
+    public ActionResult ActivateAccount(LoginModel model, string ID, string optionsSendType, string sms_area_code, string sms_first, string sms_last)
     {
       MembershipUser u = Membership.GetUser(model.UserName);
+      // only through the user's own registration link: its ID is the user's ProviderUserKey
+      if (u == null || !String.Equals(u.ProviderUserKey.ToString(), ID, StringComparison.OrdinalIgnoreCase))
+      {
+        return RedirectToAction("Register", new { ID = ID });
+      }
 
       u.IsApproved = true;
       Membership.UpdateUser(u);
@@ -112,8 +118,11 @@ namespace daltebex.Controllers
           mail.Body = mail.Body + Environment.NewLine;
           mail.Body = mail.Body + "Daltebex Technologies";
 
-          SmtpClient smtp = new SmtpClient();
-          smtp.Send(mail);
+          using (mail)
+          using (SmtpClient smtp = new SmtpClient())
+          {
+            smtp.Send(mail);
+          }
 
           return RedirectToAction("AccountStatus", "Account", new { message = "A message has been sent to your email account with a new key code.  Thank you." });
         }
@@ -183,7 +192,7 @@ namespace daltebex.Controllers
         List<string> registeredEmails = new List<string>();
         List<string> nonRegisteredEmails = new List<string>();
 
-        foreach (string e in reply_transaction_to_emails)
+        foreach (string e in reply_transaction_to_emails ?? new string[0])
         {
           if (e.IndexOf("nonmember_") == -1 && e.IndexOf("patient_") == -1)
           {
@@ -198,7 +207,7 @@ namespace daltebex.Controllers
           }
         }
 
-        if (new_message_files.Count == 0)
+        if (new_message_files == null || new_message_files.Count == 0)
         {
           trnsClientService.AddComment(User.Identity.Name, reply_hidden_tid, reply_transaction_body,
             registeredEmails, nonRegisteredEmails, true,
@@ -238,6 +247,7 @@ namespace daltebex.Controllers
       }
       catch (Exception)
       {
+        return RedirectToAction("AccountStatus", "Account", new { message = "Your reply could not be saved.  Please try again." });
       }
       return RedirectToAction("Interaction", new { tid = reply_hidden_tid });
 
@@ -258,6 +268,7 @@ namespace daltebex.Controllers
       AssureSignServiceReference.CheckStatusRequest docList = new AssureSignServiceReference.CheckStatusRequest(new AssureSignServiceReference.DocumentStatusCheck[] { rq });
       AssureSignServiceReference.CheckStatusResponse result = cl.CheckStatus(docList);
       ReturnVal = result.DocumentStatusCheckResults[0].StatusType;
+      ServiceClients.Release(cl);
 
       return ReturnVal;
     }
@@ -276,6 +287,7 @@ namespace daltebex.Controllers
       AssureSignServiceReference.DownloadRequest1 drRequest = new AssureSignServiceReference.DownloadRequest1(dr);
 
       AssureSignServiceReference.DownloadResponse drResult = cl.Download(drRequest);
+      ServiceClients.Release(cl);
 
       return drResult.DownloadResult.FileData;
     }
@@ -285,6 +297,15 @@ namespace daltebex.Controllers
       ViewBag.message = message;
       FormsAuthentication.SignOut();
       return View();
+    }
+
+    protected override void Dispose(bool disposing)
+    {
+      if (disposing)
+      {
+        ServiceClients.Release(trnsClientService);
+      }
+      base.Dispose(disposing);
     }
   }
 }
