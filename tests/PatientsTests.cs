@@ -6,6 +6,7 @@ using System.Net;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Xml.Linq;
 using daltebex.Helpers;
 using Xunit;
@@ -28,6 +29,7 @@ namespace Tests
             Assert.True(list.IndexOf("Baker" + tag) < list.IndexOf("Young" + tag));
             Assert.Single(LogLines(young));
             Assert.Single(LogLines(baker));
+            Assert.DoesNotContain("validation-summary-errors", list);
         }
 
         [Fact]
@@ -40,7 +42,9 @@ namespace Tests
             Assert.Contains("value=\"Rita\"", form.Body);
             Assert.Contains("name=\"PatientDocuments[0].UploadedFile\"", form.Body);
 
-            Page saved = b.PostFiles("/Patients/CreateRecord", RecordFields(id, email, "R-" + id.Substring(0, 4), "Suite 5"),
+            string[] fields = RecordFields(id, email, "R-" + id.Substring(0, 4), "Suite 5");
+            fields[Array.IndexOf(fields, "MTH")] = "SPS";
+            Page saved = b.PostFiles("/Patients/CreateRecord", fields,
                 Browser.File("PatientDocuments[0].UploadedFile", "referral.txt", "text/plain", "referral for Rita"));
             Assert.Equal(HttpStatusCode.OK, saved.Status);
             Assert.Contains("/Patients/ViewRecord?patient_id=" + id, WebUtility.HtmlDecode(saved.Body));
@@ -49,7 +53,28 @@ namespace Tests
             List<string> lines = LogLines(id).Select(l => Decrypt(l, id, email)).ToList();
             Assert.Equal(15, lines.Count);
             Assert.Contains(",Add,Gender,Added Female,", lines[11]);
-            Assert.Contains(",Add,NOK,Added Mother,", lines[14]);
+            Assert.Contains(",Add,NOK,Added Spouse,", lines[14]);
+        }
+
+        [Fact]
+        public void RecordsCreatedAtOnceAreLoggedEachInItsPatientsLog()
+        {
+            // members at work at the same time, each in a session of its own, each on a patient of its own
+            var work = Enumerable.Range(0, 6).Select(i =>
+            {
+                Browser b = Browser.Member("anna.lee@clinic.example");
+                string email = Browser.NewEmail("con");
+                return Tuple.Create(b, email, AddPatient(b, "Con", "Current" + Guid.NewGuid().ToString("N").Substring(0, 6), email));
+            }).ToList();
+            Thread[] threads = work.Select(w => new Thread(() => w.Item1.PostFiles("/Patients/CreateRecord", RecordFields(w.Item3, w.Item2, "R-1", null)))).ToArray();
+            Array.ForEach(threads, t => t.Start());
+            Array.ForEach(threads, t => t.Join());
+
+            foreach (var w in work)
+            {
+                // created, then one line per field but the second address line
+                Assert.Equal(14, LogLines(w.Item3).Select(l => Decrypt(l, w.Item3, w.Item2)).Count(l => l.Contains("," + w.Item3 + ",")));
+            }
         }
 
         [Fact]
@@ -83,6 +108,12 @@ namespace Tests
             Assert.Contains("Shelbyville", asked.Body);
             Assert.DoesNotContain("Capital City", asked.Body);
             Assert.Contains(",Patient ammendment requested,", Decrypt(LogLines(id).Reverse().Skip(1).First(), id, email));
+
+            string[] wrongDate = EditFields(id, email, "Shelbyville", "No");
+            wrongDate[Array.IndexOf(wrongDate, "01/15/1980")] = "1980-01-15";
+            Page refused = b.Post("/Patients/EditRecord", wrongDate);
+            Assert.Equal("/Patients", refused.Url.Split('?')[0]);
+            Assert.Contains("The record could not be saved.", refused.Body);
         }
 
         [Fact]

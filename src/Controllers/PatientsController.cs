@@ -6,6 +6,7 @@ namespace daltebex.Controllers
     using NLog.Targets;
     using System;
     using System.Configuration;
+    using System.Globalization;
     using System.IO;
     using System.Linq;
     using System.Web;
@@ -30,7 +31,10 @@ namespace daltebex.Controllers
             var myModel = new PatientModel();
             myModel.Patients = pcClientService.GetUserPatients(User.Identity.Name);
 
-            ModelState.AddModelError("", message);
+            if (!String.IsNullOrEmpty(message))
+            {
+                ModelState.AddModelError("", message);
+            }
 
             myModel.Patients.Sort(ComparePatients);
 
@@ -76,9 +80,11 @@ namespace daltebex.Controllers
             string logMessage = EncryptDecrypt.encryptshaStrAndToBase64(DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + ","
                 + patientid + "," + patient_email + "," + User.Identity.Name + ",Create,,Patient created,None", patientid, patient_email);
 
-            NLog.LogManager.Configuration = logconfig;
-            NLog.Logger logger = LogManager.GetCurrentClassLogger();
-            logger.Info(logMessage);
+            using (LogFactory logFactory = new LogFactory(logconfig))
+            {
+                NLog.Logger logger = logFactory.GetCurrentClassLogger();
+                logger.Info(logMessage);
+            }
 
             return RedirectToAction("Index");
 
@@ -186,7 +192,7 @@ namespace daltebex.Controllers
             xDoc.Element(xNamespace + "ClinicalDocument").Element(xNamespace + "recordTarget")
                 .Element(xNamespace + "patientRole").Element(xNamespace + "telecom")
                 .SetAttributeValue("value", patient_phone);
-            string[] dtuserasof = patient_dob.Split('/');
+            string[] dtuserasof = DateTime.ParseExact(patient_dob, "M/d/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture).Split('/');
             xDoc.Element(xNamespace + "ClinicalDocument").Element(xNamespace + "recordTarget")
                 .Element(xNamespace + "patientRole").Element(xNamespace + "patient")
                 .Element(xNamespace + "birthTime").SetAttributeValue("value", dtuserasof[2] + dtuserasof[0] + dtuserasof[1]);
@@ -287,9 +293,11 @@ namespace daltebex.Controllers
             string logMessage = EncryptDecrypt.encryptshaStrAndToBase64(DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + "," + 
                 patient_id + "," + model.Patient.PatientId + "," + User.Identity.Name + ",Query,,Patient record query," + myPatient.RecordId, patient_id, model.Patient.PatientId);
 
-            NLog.LogManager.Configuration = logconfig;
-            NLog.Logger logger = LogManager.GetCurrentClassLogger();
-            logger.Info(logMessage);
+            using (LogFactory logFactory = new LogFactory(logconfig))
+            {
+                NLog.Logger logger = logFactory.GetCurrentClassLogger();
+                logger.Info(logMessage);
+            }
 
             return View(model);
         }
@@ -462,7 +470,7 @@ namespace daltebex.Controllers
                         LogUpdateRecord(patient_id, patientid, myPatient.RecordId, "Phone", oldvalue, patient_phone);
                     }
 
-                    string[] dtuserasof = patient_dob.Split('/');
+                    string[] dtuserasof = DateTime.ParseExact(patient_dob, "M/d/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture).Split('/');
                     if (xDoc.Element(xNamespace + "ClinicalDocument").Element(xNamespace + "recordTarget")
                                 .Element(xNamespace + "patientRole").Element(xNamespace + "patient")
                                 .Element(xNamespace + "birthTime").Attribute("value").Value != dtuserasof[2] + dtuserasof[0] + dtuserasof[1])
@@ -652,7 +660,7 @@ namespace daltebex.Controllers
                         pcClientService.CreateAmmendment(User.Identity.Name, patient_id, "Phone", oldvalue, patient_phone);
                     }
 
-                    string[] dtuserasof = patient_dob.Split('/');
+                    string[] dtuserasof = DateTime.ParseExact(patient_dob, "M/d/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture).Split('/');
                     if (xDoc.Element(xNamespace + "ClinicalDocument").Element(xNamespace + "recordTarget")
                                 .Element(xNamespace + "patientRole").Element(xNamespace + "patient")
                                 .Element(xNamespace + "birthTime").Attribute("value").Value != dtuserasof[2] + dtuserasof[0] + dtuserasof[1])
@@ -717,9 +725,11 @@ namespace daltebex.Controllers
                     string logMessage = EncryptDecrypt.encryptshaStrAndToBase64(DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + "," + patient_id + "," +
                                         patientid + "," + User.Identity.Name + ",Query,,Patient ammendment requested," + myPatient.RecordId, patient_id, patientid);
 
-                    NLog.LogManager.Configuration = logconfig;
-                    NLog.Logger logger = LogManager.GetCurrentClassLogger();
-                    logger.Info(logMessage);
+                    using (LogFactory logFactory = new LogFactory(logconfig))
+                    {
+                        NLog.Logger logger = logFactory.GetCurrentClassLogger();
+                        logger.Info(logMessage);
+                    }
 
                 }
 
@@ -727,7 +737,7 @@ namespace daltebex.Controllers
             }
             catch (Exception ex)
             {
-                return RedirectToAction("Index");
+                return RedirectToAction("Index", new { message = "The record could not be saved.  Please check the values and try again." });
             }
         }
 
@@ -747,9 +757,11 @@ namespace daltebex.Controllers
                string logMessage = EncryptDecrypt.encryptshaStrAndToBase64(DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + "," +
                 patient_id + "," + patientid + "," + User.Identity.Name + ",Add," + field + ",Added " + add + "," + recordid, patient_id, patientid);
 
-            NLog.LogManager.Configuration = logconfig;
-            NLog.Logger logger = LogManager.GetCurrentClassLogger();
-            logger.Info(logMessage);
+            using (LogFactory logFactory = new LogFactory(logconfig))
+            {
+                NLog.Logger logger = logFactory.GetCurrentClassLogger();
+                logger.Info(logMessage);
+            }
         }
 
         private void LogUpdateRecord(string patient_id, string patientid, string recordid, string field, string from, string to)
@@ -768,9 +780,11 @@ namespace daltebex.Controllers
                string logMessage = EncryptDecrypt.encryptshaStrAndToBase64(DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + "," + 
                 patient_id + "," + patientid + "," + User.Identity.Name + ",Update," + field + ",Changed from " + from + " to " + to + ","+recordid, patient_id, patientid);
 
-            NLog.LogManager.Configuration = logconfig;
-            NLog.Logger logger = LogManager.GetCurrentClassLogger();
-            logger.Info(logMessage);
+            using (LogFactory logFactory = new LogFactory(logconfig))
+            {
+                NLog.Logger logger = logFactory.GetCurrentClassLogger();
+                logger.Info(logMessage);
+            }
         }
 
         private static string PatientLogFileName(string patient_id)
@@ -781,6 +795,15 @@ namespace daltebex.Controllers
             }
 
             return ConfigurationManager.AppSettings["logfiles"] + SimpleLayout.Escape(patient_id ?? "") + "/" + DateTime.Now.Year.ToString() + "/" + DateTime.Now.Month.ToString() + ".log";
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                ServiceClients.Release(pcClientService);
+            }
+            base.Dispose(disposing);
         }
 
         static int ComparePatients(Patient x, Patient y)

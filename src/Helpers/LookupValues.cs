@@ -92,7 +92,7 @@ namespace daltebex.Helpers
                     return "Brother";
                 case "BROINLAW":
                     return "Brother-In-Law";
-                case "- CHILD":
+                case "CHILD":
                     return "Child";
                 case "CHLDINLAW":
                     return "Child In-Law";
@@ -102,11 +102,11 @@ namespace daltebex.Helpers
                     return "Daughter";
                 case "DAUINLAW":
                     return "Daughter In-Law";
-                case "- - DOMPART":
+                case "DOMPART":
                     return "Domestic Partner";
                 case "ECON":
                     return "Emergency Contact";
-                case "- EXT":
+                case "EXT":
                     return "Extended Family Member";
                 case "FAMMEMB":
                     return "Family Member";
@@ -148,7 +148,7 @@ namespace daltebex.Helpers
                     return "Half-Sister";
                 case "HUSB":
                     return "Husband";
-                case "- IMED":
+                case "IMED":
                     return "Immediate Family";
                 case "MTH":
                     return "Mother";
@@ -184,7 +184,7 @@ namespace daltebex.Helpers
                     return "Niece";
                 case "NIENEPH":
                     return "Niece/Nephew";
-                case "- PRN":
+                case "PRN":
                     return "Parent";
                 case "PRNINLAW":
                     return "Parent In-Law";
@@ -196,11 +196,11 @@ namespace daltebex.Helpers
                     return "Power Of Attorney-Property";
                 case "ROOM":
                     return "Roomate";
-                case "- SIB":
+                case "SIB":
                     return "Sibling";
                 case "SIBINLAW":
                     return "Sibling In-Law";
-                case "- SIGOTHR":
+                case "SIGOTHR":
                     return "Significant Other";
                 case "SIS":
                     return "Sister";
@@ -210,7 +210,7 @@ namespace daltebex.Helpers
                     return "Son";
                 case "SONINLAW":
                     return "Son In-Law";
-                case "- - SPS":
+                case "SPS":
                     return "Spouse";
                 case "STPCHLD":
                     return "Step Child";
@@ -259,7 +259,7 @@ namespace daltebex.Helpers
                 case "Brother-In-Law":
                     return "BROINLAW";
                 case "Child":
-                    return "- CHILD";
+                    return "CHILD";
                 case "Child In-Law":
                     return "CHLDINLAW";
                 case "Cousin":
@@ -269,11 +269,11 @@ namespace daltebex.Helpers
                 case "Daughter In-Law":
                     return "DAUINLAW";
                 case "Domestic Partner":
-                    return "- - DOMPART";
+                    return "DOMPART";
                 case "Emergency Contact":
                     return "ECON";
                 case "Extended Family Member":
-                    return "- EXT";
+                    return "EXT";
                 case "Family Member":
                     return "FAMMEMB";
                 case "Father":
@@ -315,7 +315,7 @@ namespace daltebex.Helpers
                 case "Husband":
                     return "HUSB";
                 case "Immediate Family":
-                    return "- IMED";
+                    return "IMED";
                 case "Mother":
                     return "MTH";
                 case "Mother-In-Law":
@@ -351,7 +351,7 @@ namespace daltebex.Helpers
                 case "Niece/Nephew":
                     return "NIENEPH";
                 case "Parent":
-                    return "- PRN";
+                    return "PRN";
                 case "Parent In-Law":
                     return "PRNINLAW";
                 case "Power Of Attorney":
@@ -363,11 +363,11 @@ namespace daltebex.Helpers
                 case "Roomate":
                     return "ROOM";
                 case "Sibling":
-                    return "- SIB";
+                    return "SIB";
                 case "Sibling In-Law":
                     return "SIBINLAW";
                 case "Significant Other":
-                    return "- SIGOTHR";
+                    return "SIGOTHR";
                 case "Sister":
                     return "SIS";
                 case "Sister-In-Law":
@@ -377,7 +377,7 @@ namespace daltebex.Helpers
                 case "Son In-Law":
                     return "SONINLAW";
                 case "Spouse":
-                    return "- - SPS";
+                    return "SPS";
                 case "Step Child":
                     return "STPCHLD";
                 case "Step Parent":
