@@ -50,6 +50,8 @@ namespace Tests
             Assert.Contains("about the patient Paul " + last, opened.Body);
             Assert.Contains("Members: Ben Ortiz", opened.Body);
             Assert.Contains("value=\"nonmember_" + nonMember + "\"", opened.Body);
+            // a non-member invited later gets a link of its own, not one for the non-member already there
+            Invitee(tid, Tag("Jay"));
         }
 
         [Fact]
@@ -94,6 +96,7 @@ namespace Tests
 
             page = Reply(anna, tid, "Just text", "reply_transaction_to_emails", Ben);
             Assert.Contains("Just text", page.Body);
+            Assert.Contains("No one ticked", Reply(anna, tid, "No one ticked").Body);
         }
 
         [Fact]
@@ -106,6 +109,9 @@ namespace Tests
                 Browser.File("NewDocuments[0].UploadedFile", "labs.csv", "text/csv", "a,b\n1,2"));
             Assert.Contains("(awaiting approval)", mine.Body);
             Assert.DoesNotContain("value=\"Approve\"", mine.Body);
+            // added since anna last opened the interaction
+            string link = WebUtility.HtmlDecode(Regex.Match(mine.Body, "href=\"([^\"]+)\">labs.csv</a>").Groups[1].Value);
+            Assert.Equal("a,b\n1,2", anna.Get(link).Body);
 
             Page page = anna.Get("/Interactions/Interaction?tid=" + tid);
             string cid = Regex.Match(page.Body, "name=\"hdn_cmtid\" value=\"([^\"]+)\"").Groups[1].Value;

@@ -160,10 +160,15 @@ namespace Tests
             string form = ContactsTests.Section(anna.Get("/Contacts"), "Group: Behavioral Health Team");
             string[] fields = ContactsTests.Fields(form.Substring(form.IndexOf("action=\"/Messaging/New\"")));
             Assert.Contains("hdn_grpid", fields);
+            // the list as a group of two member contacts gives it
+            string other = Browser.NewEmail("colleague");
+            fields[Array.IndexOf(fields, "new_message_to_emails") + 1] += "," + other;
             anna.PostFiles("/Messaging/New", fields.Concat(new[] { "new_message_subject", subject, "new_message_body", "to the team" }).ToArray(), NoFile);
             string mid = GroupId(ben.Get("/Messaging"), subject);
             Assert.NotEqual("", mid);
-            Assert.Contains(MessagingMembers.BenName, ben.Get("/Messaging/Message?mid=" + mid).Body);
+            Page opened = ben.Get("/Messaging/Message?mid=" + mid);
+            Assert.Contains(MessagingMembers.BenName, opened.Body);
+            Assert.Contains(other, opened.Body);
         }
 
         [Fact]

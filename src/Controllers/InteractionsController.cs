@@ -226,7 +226,7 @@ namespace daltebex.Controllers
                         Transaction transaction = trnsClientService.InviteToTransaction(User.Identity.Name, hdn_transaction_id, nonmember, Source.nonmember, Role.user, transaction_comment);
                         if (transaction.Id != null)
                         {
-                            foreach (TransactionNonMember m in transaction.NonMembers)
+                            foreach (TransactionNonMember m in transaction.NonMembers.Where(n => n.UserId == nonmember))
                             {
                                 if (Membership.GetUser(m.Email) == null)
                                 {
@@ -236,7 +236,7 @@ namespace daltebex.Controllers
                                     {
                                         MessageModel theError = new MessageModel();
                                         theError.Message = GetErrorMessage(mStatus);
-                                        return RedirectToAction("Index");
+                                        return RedirectToAction("AccountStatus", "Account", new { message = theError.Message });
                                     }
                                     else
                                     {
@@ -289,7 +289,7 @@ namespace daltebex.Controllers
         {
             try
             {
-                InteractionConstruct ic = (InteractionConstruct)Session["transactionsConstruct"];
+                InteractionConstruct ic = new InteractionConstruct { Transactions = trnsClientService.GetTransactions(User.Identity.Name, Roles.IsUserInRole("Members") ? Source.member : Source.nonmember) };
                 foreach (Transaction t in ic.Transactions)
                 {
                     if (t.TransactionId == reply_hidden_tid)
@@ -344,6 +344,7 @@ namespace daltebex.Controllers
                                 source = Source.nonmember;
                                 ContactsClient cc = new ContactsClient();
                                 List<string> nonmemberIds = cc.GetNonMemberIdsByEmail(User.Identity.Name);
+                                ServiceClients.Release(cc);
                                 foreach (string nid in nonmemberIds)
                                 {
                                     if (nonmemberUsers.Contains(nid))
@@ -356,7 +357,7 @@ namespace daltebex.Controllers
                         List<string> toEmails = new List<string>();
                         List<string> toNonEmails = new List<string>();
                         bool toPatient = false;
-                        foreach (string tte in reply_transaction_to_emails)
+                        foreach (string tte in reply_transaction_to_emails ?? new string[0])
                         {
                             if ((tte.IndexOf("nonmember_") == -1) && (tte.IndexOf("patient_") == -1))
                             {
@@ -476,7 +477,7 @@ namespace daltebex.Controllers
                                         {
                                             MessageModel theError = new MessageModel();
                                             theError.Message = GetErrorMessage(mStatus);
-                                            return RedirectToAction("Index");
+                                            return RedirectToAction("AccountStatus", "Account", new { message = theError.Message });
                                         }
                                         else
                                         {
@@ -536,7 +537,7 @@ namespace daltebex.Controllers
                                     {
                                         MessageModel theError = new MessageModel();
                                         theError.Message = GetErrorMessage(mStatus);
-                                        return RedirectToAction("Index");
+                                        return RedirectToAction("AccountStatus", "Account", new { message = theError.Message });
                                     }
                                     else
                                     {
@@ -555,8 +556,11 @@ namespace daltebex.Controllers
                                         newMail.Body += t.UserIdName;
                                         if (ConfigurationManager.AppSettings["Environment"] == "PROD")
                                         {
-                                            SmtpClient smtpClient = new SmtpClient();
-                                            smtpClient.Send(newMail);
+                                            using (newMail)
+                                            using (SmtpClient smtpClient = new SmtpClient())
+                                            {
+                                                smtpClient.Send(newMail);
+                                            }
                                         }
                                         else if (ConfigurationManager.AppSettings["Environment"] == "DEV")
                                         {
@@ -599,7 +603,7 @@ namespace daltebex.Controllers
 
             }
             catch (Exception e) {
-
+                return RedirectToAction("AccountStatus", "Account", new { message = "Your reply could not be saved.  Please try again." });
             }
 
             return RedirectToAction("Interaction", new { tid = reply_hidden_tid });
@@ -645,7 +649,7 @@ namespace daltebex.Controllers
                     jotBlock.PositionY = block.StartY / block.PageHeight;
                     jotBlock.Required = true;
                     jotBlock.SignatoryEmail = "sam.reviewer@mail.example";
-                    jotBlock.SignatoryEmailParameterName = "Signatory Name";
+                    jotBlock.SignatoryEmailParameterName = "Email Address";
                     if (block.Type == FormBlockType.Text)
                     {
                         jotBlock.ParameterName = count.ToString();
@@ -704,6 +708,7 @@ namespace daltebex.Controllers
             var linkRequest1 = new GetSigningLinksRequest1(linkRequest);
 
             var linkResponse = linkClient.GetSigningLinks(linkRequest1);
+            ServiceClients.Release(submitClient, linkClient);
 
             url = linkResponse.GetSigningLinksResult.SigningLinks[0].Url;
 
@@ -792,6 +797,7 @@ namespace daltebex.Controllers
             var linkRequest1 = new GetSigningLinksRequest1(linkRequest);
 
             var linkResponse = linkClient.GetSigningLinks(linkRequest1);
+            ServiceClients.Release(submitClient, linkClient);
 
             url = linkResponse.GetSigningLinksResult.SigningLinks[0].Url;
 
@@ -811,7 +817,8 @@ namespace daltebex.Controllers
                     return SupportedFileType.DOCX;
                 case "text/html":
                     return SupportedFileType.HTML;
-                case "application/vnd.oasis.opendocument.text, application/x-vnd.oasis.opendocument.text":
+                case "application/vnd.oasis.opendocument.text":
+                case "application/x-vnd.oasis.opendocument.text":
                     return SupportedFileType.ODT;
                 case "application/pdf":
                     return SupportedFileType.PDF;
@@ -839,6 +846,7 @@ namespace daltebex.Controllers
             //Execute the request. Perform the CheckStatus call
             CheckStatusResponse statusResponse = client.CheckStatus(statusRequest);
             status = statusResponse.DocumentStatusCheckResults[0].StatusType;
+            ServiceClients.Release(client);
             return status;
         }
 
@@ -852,12 +860,13 @@ namespace daltebex.Controllers
             request.DocumentId = new Guid(document.DocId);
             var downloadRequest = new DownloadRequest1(request);
             var downloadResponse = client.Download(downloadRequest);
+            ServiceClients.Release(client);
             return downloadResponse.DownloadResult.FileData;
         }
 
         public FileContentResult getDocument(string tid, string cid, string docid)
         {
-            InteractionConstruct ic = (InteractionConstruct)Session["transactionsConstruct"];
+            InteractionConstruct ic = new InteractionConstruct { Transactions = trnsClientService.GetTransactions(User.Identity.Name, Roles.IsUserInRole("Members") ? Source.member : Source.nonmember) };
             try
             {
                 foreach (Transaction t in ic.Transactions)
@@ -880,11 +889,11 @@ namespace daltebex.Controllers
                         }
                     }
                 }
-                return null;
+                throw new HttpException(404, "Document not found.");
             }
             catch (Exception e)
             {
-                return null;
+                throw new HttpException(404, "Document not found.", e);
             }
         }
 
@@ -928,11 +937,23 @@ namespace daltebex.Controllers
         {
             MailMessage newMail = new MailMessage();
             newMail.From = new MailAddress(User.Identity.Name);
-            newMail.Subject = "Daltebex Interaction";
+            newMail.Subject = Subject;
             newMail.To.Add(To);
             newMail.Body = Message;
-            SmtpClient smtpClient = new SmtpClient();
-            smtpClient.Send(newMail);
+            using (newMail)
+            using (SmtpClient smtpClient = new SmtpClient())
+            {
+                smtpClient.Send(newMail);
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                ServiceClients.Release(trnsClientService, contactClientService, patientsClientService, pClient, ddClient);
+            }
+            base.Dispose(disposing);
         }
     }
 }

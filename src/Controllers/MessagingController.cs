@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
+using daltebex.Helpers;
 using daltebex.Models;
 using daltebex.MessagingServiceReference;
 using daltebex.ContactsServiceReference;
@@ -63,6 +64,8 @@ namespace daltebex.Controllers
         [HttpPost]
         public ActionResult New(string[] new_message_to_emails, string new_message_subject, string new_message_body, List<HttpPostedFileBase> new_message_files, string hdn_orgid=null, string hdn_grpid=null)
         {
+            if (hdn_grpid != null)
+                new_message_to_emails = new_message_to_emails[0].Split(',');
             List<string> newRecipients = new List<string>();
             foreach (var r in new_message_to_emails)
             {
@@ -77,8 +80,6 @@ namespace daltebex.Controllers
                     newRecipients.Add(r);
                 }
             }
-            if (hdn_grpid != null)
-                new_message_to_emails = new_message_to_emails[0].Split(',');
             
             byte[] newFileBytes;
    
@@ -190,6 +191,7 @@ namespace daltebex.Controllers
             catch (Exception e)
             {
                 Console.WriteLine(e);
+                return RedirectToAction("AccountStatus", "Account", new { message = "The messages could not be deleted.  Please try again." });
             }
             return RedirectToAction("Index");
         }
@@ -230,13 +232,22 @@ namespace daltebex.Controllers
                         }
                     }
                 }
-                return null;
+                throw new HttpException(404, "Document not found.");
             }
-            catch (Exception)
+            catch (Exception e)
             {
-                return null;
+                throw new HttpException(404, "Document not found.", e);
             }
             
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                ServiceClients.Release(contactClientService, msgClientService, orgClient, ddClient);
+            }
+            base.Dispose(disposing);
         }
 
         private static int CompareContacts(Member x, Member y)

@@ -165,8 +165,7 @@ namespace daltebex.Stubs.Backend
         static Message Add(string uid, string orgid, string groupid, string groupId, string subject, string body, List<string> touserids, List<string> names, List<string> types, List<object> bytes)
         {
             List<string> to = (touserids ?? new List<string>())
-                .SelectMany(t => (t ?? "").Split(';', ','))
-                .Select(t => t.Trim()).Where(t => t.Length > 0)
+                .Select(t => (t ?? "").Trim()).Where(t => t.Length > 0)
                 .Distinct(StringComparer.OrdinalIgnoreCase).ToList();
             MessageRecord m = new MessageRecord
             {
