@@ -23,6 +23,19 @@ namespace daltebex.InteractionsServiceReference {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TransactionCommentStatus", Namespace="http://schemas.datacontract.org/2004/07/daltebexws")]
+    public enum TransactionCommentStatus : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        read = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        unread = 1,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="RecordStatus", Namespace="http://schemas.datacontract.org/2004/07/daltebexws")]
     public enum RecordStatus {
         

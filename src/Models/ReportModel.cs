@@ -26,4 +26,11 @@ namespace daltebex.Models
         public TransactionReport TransactionReport { get; set; }
         public TransactionReportType Type { get; set; }
     }
+
+    public enum TransactionReportType
+    {
+        all,
+        outgoing,
+        patient
+    }
 }

@@ -36,6 +36,22 @@ namespace daltebex.OrganizationServiceReference {
         unread = 1,
     }
     
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AmmendmentApprovedStatus", Namespace="http://schemas.datacontract.org/2004/07/daltebexws")]
+    public enum AmmendmentApprovedStatus : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Yes = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        No = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Pending = 2,
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="OrganizationServiceReference.IOrganizations")]
     public interface IOrganizations {

@@ -1,17 +1,3 @@
-namespace daltebex.InteractionsServiceReference {
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="TransactionCommentStatus", Namespace="http://schemas.datacontract.org/2004/07/daltebexws")]
-    public enum TransactionCommentStatus : int {
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        read = 0,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        unread = 1,
-    }
-}
 namespace daltebex.MessagingServiceReference {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -115,30 +101,5 @@ namespace daltebex.MessagingServiceReference {
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMessaging/ReplyToMessage", ReplyAction="http://tempuri.org/IMessaging/ReplyToMessageResponse")]
         System.Threading.Tasks.Task<daltebex.MessagingServiceReference.Message> ReplyToMessageAsync(string uid, string orgid, string groupid, string messageid, string subject, string message, System.Collections.Generic.List<string> touserids, System.Collections.Generic.List<string> documentNames, System.Collections.Generic.List<string> documentTypes, System.Collections.Generic.List<object> documentBytesCollection);
-    }
-}
-namespace daltebex.Models {
-    public enum TransactionReportType
-    {
-        all,
-        outgoing,
-        patient
-    }
-}
-namespace daltebex.OrganizationServiceReference {
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="AmmendmentApprovedStatus", Namespace="http://schemas.datacontract.org/2004/07/daltebexws")]
-    public enum AmmendmentApprovedStatus : int {
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Yes = 0,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        No = 1,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Pending = 2,
     }
 }
