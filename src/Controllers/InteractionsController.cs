@@ -674,7 +674,7 @@ namespace daltebex.Controllers
             var fileDoc = new FileDocument
             {
                 UnderlyingFile = uFile,
-                ContextIdentifier = new Guid("00000000-0000-0000-0000-000000000000"),
+                ContextIdentifier = Guid.Empty,
                 Template = template,
                 Metadata = metadata,
                 JotBlocks = jotBlocks.ToArray()
@@ -697,7 +697,7 @@ namespace daltebex.Controllers
 
             var linkRequest = new GetSigningLinksRequest();
 
-            linkRequest.ContextIdentifier = new Guid("00000000-0000-0000-0000-000000000000");
+            linkRequest.ContextIdentifier = Guid.Empty;
 
             linkRequest.DocumentAuthToken = documents[0].AuthToken;
             linkRequest.DocumentAuthTokenSpecified = true;
@@ -762,7 +762,7 @@ namespace daltebex.Controllers
             var fileDoc = new FileDocument
             {
                 UnderlyingFile = uFile,
-                ContextIdentifier = new Guid("00000000-0000-0000-0000-000000000000"),
+                ContextIdentifier = Guid.Empty,
                 Template = template,
                 Metadata = metadata,
                 JotBlocks = new JotBlock[] { jotBlock1 }
@@ -786,7 +786,7 @@ namespace daltebex.Controllers
 
             var linkRequest = new GetSigningLinksRequest();
 
-            linkRequest.ContextIdentifier = new Guid("00000000-0000-0000-0000-000000000000");
+            linkRequest.ContextIdentifier = Guid.Empty;
 
             linkRequest.DocumentAuthToken = documents[0].AuthToken;
             linkRequest.DocumentAuthTokenSpecified = true;
@@ -839,7 +839,7 @@ namespace daltebex.Controllers
             DocumentStatusCheck documentStatus = new DocumentStatusCheck();
             documentStatus.AuthToken = new Guid(document.AuthId);
 
-            documentStatus.ContextIdentifier = new Guid("00000000-0000-0000-0000-000000000000");
+            documentStatus.ContextIdentifier = Guid.Empty;
             documentStatus.Id = new Guid(document.DocId);
             //Build the Request
             CheckStatusRequest statusRequest = new CheckStatusRequest(new DocumentStatusCheck[] { documentStatus });
@@ -856,7 +856,7 @@ namespace daltebex.Controllers
             var request = new DownloadRequest();
             request.AuthToken = new Guid(document.AuthId);
 
-            request.ContextIdentifier = new Guid("00000000-0000-0000-0000-000000000000");
+            request.ContextIdentifier = Guid.Empty;
             request.DocumentId = new Guid(document.DocId);
             var downloadRequest = new DownloadRequest1(request);
             var downloadResponse = client.Download(downloadRequest);

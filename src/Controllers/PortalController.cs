@@ -262,7 +262,7 @@ namespace daltebex.Controllers
 
       AssureSignServiceReference.DocumentStatusCheck rq = new AssureSignServiceReference.DocumentStatusCheck();
       rq.AuthToken = new Guid(document.AuthId);
-      rq.ContextIdentifier = new Guid("00000000-0000-0000-0000-000000000000");
+      rq.ContextIdentifier = Guid.Empty;
       rq.Id = new Guid(document.DocId);
 
       AssureSignServiceReference.CheckStatusRequest docList = new AssureSignServiceReference.CheckStatusRequest(new AssureSignServiceReference.DocumentStatusCheck[] { rq });
@@ -281,7 +281,7 @@ namespace daltebex.Controllers
       AssureSignServiceReference.DownloadRequest dr = new AssureSignServiceReference.DownloadRequest();
 
       dr.AuthToken = new Guid(document.AuthId);
-      dr.ContextIdentifier = new Guid("00000000-0000-0000-0000-000000000000");
+      dr.ContextIdentifier = Guid.Empty;
       dr.DocumentId = new Guid(document.DocId);
 
       AssureSignServiceReference.DownloadRequest1 drRequest = new AssureSignServiceReference.DownloadRequest1(dr);
