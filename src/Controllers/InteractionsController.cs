@@ -97,10 +97,7 @@ namespace daltebex.Controllers
                                 if (status == StatusCheckStatusType.Completed)
                                 {
                                     byte[] docBytes = getSignedDocument(d);
-                                    string SourceId = c.SourceId;
-                                    string TransactionId = singleTransaction.TransactionId;
-                                    string TransactionCommentId = c.Id;
-                                    trnsClientService.AddSignedDocumentComment(SourceId, TransactionId, TransactionCommentId, "document.pdf", "application/pdf", docBytes, d.AuthId, d.DocId);
+                                    trnsClientService.AddSignedDocumentComment(c.SourceId, singleTransaction.TransactionId, c.Id, "document.pdf", "application/pdf", docBytes, d.AuthId, d.DocId);
                                     newStatus = true;
                                 }
                             }
@@ -234,9 +231,7 @@ namespace daltebex.Controllers
                                     Membership.CreateUser(m.Email, Membership.GeneratePassword(10, 1), m.Email, "daltebex", "daltebex", false, out mStatus);
                                     if (mStatus != MembershipCreateStatus.Success)
                                     {
-                                        MessageModel theError = new MessageModel();
-                                        theError.Message = GetErrorMessage(mStatus);
-                                        return RedirectToAction("AccountStatus", "Account", new { message = theError.Message });
+                                        return RedirectToAction("AccountStatus", "Account", new { message = GetErrorMessage(mStatus) });
                                     }
                                     else
                                     {
@@ -475,9 +470,7 @@ namespace daltebex.Controllers
                                         Membership.CreateUser(m.Email, Membership.GeneratePassword(10, 1), m.Email, "daltebex", "daltebex", false, out mStatus);
                                         if (mStatus != MembershipCreateStatus.Success)
                                         {
-                                            MessageModel theError = new MessageModel();
-                                            theError.Message = GetErrorMessage(mStatus);
-                                            return RedirectToAction("AccountStatus", "Account", new { message = theError.Message });
+                                            return RedirectToAction("AccountStatus", "Account", new { message = GetErrorMessage(mStatus) });
                                         }
                                         else
                                         {
@@ -535,9 +528,7 @@ namespace daltebex.Controllers
                                     Membership.CreateUser(t.Patient.PatientId, Membership.GeneratePassword(10, 1), t.Patient.PatientId, "daltebex", "daltebex", false, out mStatus);
                                     if (mStatus != MembershipCreateStatus.Success)
                                     {
-                                        MessageModel theError = new MessageModel();
-                                        theError.Message = GetErrorMessage(mStatus);
-                                        return RedirectToAction("AccountStatus", "Account", new { message = theError.Message });
+                                        return RedirectToAction("AccountStatus", "Account", new { message = GetErrorMessage(mStatus) });
                                     }
                                     else
                                     {
@@ -727,7 +718,6 @@ namespace daltebex.Controllers
             UnderlyingFile uFile = new UnderlyingFile();
             uFile.Data = file_bytes;
             uFile.FileType = GetFileType(file_content_type);
-            ;
             // Parameters needed for the Template
             Parameter p1 = new Parameter() { Name = "Signature Name", Value = "Jane Signer" };
             Parameter p2 = new Parameter() { Name = "Signatory 1 Email Address", Value = "jane.signer@mail.example" };
@@ -754,7 +744,6 @@ namespace daltebex.Controllers
             jotBlock1.PositionX = .001f;
             jotBlock1.PositionY = .001f;
             jotBlock1.Required = true;
-            TypedJotBlockProperties typedProps = new TypedJotBlockProperties();
             WrittenJotBlockProperties writtenProps = new WrittenJotBlockProperties();
             writtenProps.InkColor = WrittenJotBlockInkColor.Blue;
             jotBlock1.WrittenProperties = writtenProps;

@@ -64,13 +64,11 @@ namespace daltebex.Controllers
         {
             string patientid = pcClientService.CreatePatient(User.Identity.Name, patient_email, patient_first_name, "", patient_last_name, patient_address1, patient_address2, patient_city, patient_state, patient_zip, patient_phone);
 
-            var myModel = new MessageModel();
-
             var logconfig = new NLog.Config.LoggingConfiguration();
 
             var fileTarget = new NLog.Targets.FileTarget();
-            fileTarget.FileName = (SimpleLayout)PatientLogFileName(patientid);
-            fileTarget.Layout = (SimpleLayout)"${message}";
+            fileTarget.FileName = PatientLogFileName(patientid);
+            fileTarget.Layout = "${message}";
 
             logconfig.AddTarget("logfile", fileTarget);
 
@@ -241,7 +239,6 @@ namespace daltebex.Controllers
             StringWriter stringWriter = new StringWriter();
             XmlTextWriter xmlTextWriter = new XmlTextWriter(stringWriter);
             xdDoc.WriteTo(xmlTextWriter);
-            string myContent = stringWriter.ToString();
 
             pcClientService.AddPatientRecord(User.Identity.Name, Source.member, patient_id, recordid, stringWriter.ToString());
 
@@ -282,8 +279,8 @@ namespace daltebex.Controllers
             var logconfig = new NLog.Config.LoggingConfiguration();
 
             var fileTarget = new NLog.Targets.FileTarget();
-            fileTarget.FileName = (SimpleLayout)PatientLogFileName(patient_id);
-            fileTarget.Layout = (SimpleLayout)"${message}";
+            fileTarget.FileName = PatientLogFileName(patient_id);
+            fileTarget.Layout = "${message}";
 
             logconfig.AddTarget("logfile", fileTarget);
 
@@ -546,7 +543,6 @@ namespace daltebex.Controllers
                     StringWriter stringWriter = new StringWriter();
                     XmlTextWriter xmlTextWriter = new XmlTextWriter(stringWriter);
                     xdDoc.WriteTo(xmlTextWriter);
-                    string myContent = stringWriter.ToString();
 
                     pcClientService.UpdatePatientRecord(User.Identity.Name, patient_id, release_id, stringWriter.ToString());
                 }
@@ -714,8 +710,8 @@ namespace daltebex.Controllers
                     var logconfig = new NLog.Config.LoggingConfiguration();
 
                     var fileTarget = new NLog.Targets.FileTarget();
-                    fileTarget.FileName = (SimpleLayout)PatientLogFileName(patient_id);
-                    fileTarget.Layout = (SimpleLayout)"${message}";
+                    fileTarget.FileName = PatientLogFileName(patient_id);
+                    fileTarget.Layout = "${message}";
 
                     logconfig.AddTarget("logfile", fileTarget);
 
@@ -746,8 +742,8 @@ namespace daltebex.Controllers
             var logconfig = new NLog.Config.LoggingConfiguration();
 
             var fileTarget = new NLog.Targets.FileTarget();
-            fileTarget.FileName = (SimpleLayout)PatientLogFileName(patient_id);
-            fileTarget.Layout = (SimpleLayout)"${message}";
+            fileTarget.FileName = PatientLogFileName(patient_id);
+            fileTarget.Layout = "${message}";
 
             logconfig.AddTarget("logfile", fileTarget);
 
@@ -769,8 +765,8 @@ namespace daltebex.Controllers
             var logconfig = new NLog.Config.LoggingConfiguration();
 
             var fileTarget = new NLog.Targets.FileTarget();
-            fileTarget.FileName = (SimpleLayout)PatientLogFileName(patient_id);
-            fileTarget.Layout = (SimpleLayout)"${message}";
+            fileTarget.FileName = PatientLogFileName(patient_id);
+            fileTarget.Layout = "${message}";
 
             logconfig.AddTarget("logfile", fileTarget);
 

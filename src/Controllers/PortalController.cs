@@ -39,7 +39,7 @@ namespace daltebex.Controllers
         }
         else
         {
-          DateTime createDate = (DateTime)u.LastActivityDate;
+          DateTime createDate = u.LastActivityDate;
           DateTime nowDate = DateTime.Now;
           TimeSpan t = nowDate - createDate;
           if (t.TotalDays > Convert.ToDouble(ConfigurationManager.AppSettings["NewUserTimeoutDays"]) &&
@@ -163,10 +163,7 @@ namespace daltebex.Controllers
                 if (dStatus == AssureSignServiceReference.StatusCheckStatusType.Completed)
                 {
                   byte[] documentBytes = getSignedDocument(d);
-                  string thisSourceId = c.SourceId;
-                  string thisTid = t.TransactionId;
-                  string thisCid = c.Id;
-                  trnsClientService.AddSignedDocumentComment(thisSourceId, thisTid, thisCid, "document.pdf", "application/pdf",
+                  trnsClientService.AddSignedDocumentComment(c.SourceId, t.TransactionId, c.Id, "document.pdf", "application/pdf",
                   documentBytes, d.AuthId, d.DocId);
                   signedDocumentsRetrieved = true;
                 }

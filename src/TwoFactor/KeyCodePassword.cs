@@ -25,4 +25,4 @@ namespace TwoFactor
             return password == GetPassword(secret);
         }
     }
-};
+}
