@@ -540,9 +540,9 @@ namespace daltebex.Controllers
       };
       message.To.Add(email);
       using (message)
-      using (SmtpClient SmtpClient = new SmtpClient())
+      using (SmtpClient smtpClient = new SmtpClient())
       {
-        SmtpClient.Send(message);
+        smtpClient.Send(message);
       }
     }
 

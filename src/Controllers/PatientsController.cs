@@ -190,10 +190,10 @@ namespace daltebex.Controllers
             xDoc.Element(xNamespace + "ClinicalDocument").Element(xNamespace + "recordTarget")
                 .Element(xNamespace + "patientRole").Element(xNamespace + "telecom")
                 .SetAttributeValue("value", patient_phone);
-            string[] dtuserasof = DateTime.ParseExact(patient_dob, "M/d/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture).Split('/');
+            string[] dobParts = DateTime.ParseExact(patient_dob, "M/d/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture).Split('/');
             xDoc.Element(xNamespace + "ClinicalDocument").Element(xNamespace + "recordTarget")
                 .Element(xNamespace + "patientRole").Element(xNamespace + "patient")
-                .Element(xNamespace + "birthTime").SetAttributeValue("value", dtuserasof[2] + dtuserasof[0] + dtuserasof[1]);
+                .Element(xNamespace + "birthTime").SetAttributeValue("value", dobParts[2] + dobParts[0] + dobParts[1]);
             xDoc.Element(xNamespace + "ClinicalDocument").Element(xNamespace + "recordTarget")
                 .Element(xNamespace + "patientRole").Element(xNamespace + "patient")
                 .Element(xNamespace + "administrativeGenderCode").SetAttributeValue("code", patient_gender);
@@ -228,7 +228,7 @@ namespace daltebex.Controllers
             LogAddRecord(patient_id, patientid, recordid, "State", patient_state);
             LogAddRecord(patient_id, patientid, recordid, "ZipCode", patient_zip);
             LogAddRecord(patient_id, patientid, recordid, "Phone", patient_phone);
-            LogAddRecord(patient_id, patientid, recordid, "DOB", dtuserasof[2] + dtuserasof[0] + dtuserasof[1]);
+            LogAddRecord(patient_id, patientid, recordid, "DOB", dobParts[2] + dobParts[0] + dobParts[1]);
             LogAddRecord(patient_id, patientid, recordid, "Gender", LookupValues.administrativeGenderCodeToText(patient_gender));
             LogAddRecord(patient_id, patientid, recordid, "Marital Status", LookupValues.maritalStatusCodeToText(patient_marital_status));
             LogAddRecord(patient_id, patientid, recordid, "NOK Name", patient_nok_name);
@@ -467,18 +467,18 @@ namespace daltebex.Controllers
                         LogUpdateRecord(patient_id, patientid, myPatient.RecordId, "Phone", oldvalue, patient_phone);
                     }
 
-                    string[] dtuserasof = DateTime.ParseExact(patient_dob, "M/d/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture).Split('/');
+                    string[] dobParts = DateTime.ParseExact(patient_dob, "M/d/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture).Split('/');
                     if (xDoc.Element(xNamespace + "ClinicalDocument").Element(xNamespace + "recordTarget")
                                 .Element(xNamespace + "patientRole").Element(xNamespace + "patient")
-                                .Element(xNamespace + "birthTime").Attribute("value").Value != dtuserasof[2] + dtuserasof[0] + dtuserasof[1])
+                                .Element(xNamespace + "birthTime").Attribute("value").Value != dobParts[2] + dobParts[0] + dobParts[1])
                     {
                         var oldvalue = xDoc.Element(xNamespace + "ClinicalDocument").Element(xNamespace + "recordTarget")
                                 .Element(xNamespace + "patientRole").Element(xNamespace + "patient")
                                 .Element(xNamespace + "birthTime").Attribute("value").Value;
                         xDoc.Element(xNamespace + "ClinicalDocument").Element(xNamespace + "recordTarget")
                                 .Element(xNamespace + "patientRole").Element(xNamespace + "patient")
-                                .Element(xNamespace + "birthTime").SetAttributeValue("value", dtuserasof[2] + dtuserasof[0] + dtuserasof[1]);
-                        LogUpdateRecord(patient_id, patientid, myPatient.RecordId, "DOB", oldvalue, dtuserasof[2] + dtuserasof[0] + dtuserasof[1]);
+                                .Element(xNamespace + "birthTime").SetAttributeValue("value", dobParts[2] + dobParts[0] + dobParts[1]);
+                        LogUpdateRecord(patient_id, patientid, myPatient.RecordId, "DOB", oldvalue, dobParts[2] + dobParts[0] + dobParts[1]);
                     }
                     if (xDoc.Element(xNamespace + "ClinicalDocument").Element(xNamespace + "recordTarget")
                                 .Element(xNamespace + "patientRole").Element(xNamespace + "patient")
@@ -656,16 +656,16 @@ namespace daltebex.Controllers
                         pcClientService.CreateAmmendment(User.Identity.Name, patient_id, "Phone", oldvalue, patient_phone);
                     }
 
-                    string[] dtuserasof = DateTime.ParseExact(patient_dob, "M/d/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture).Split('/');
+                    string[] dobParts = DateTime.ParseExact(patient_dob, "M/d/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture).Split('/');
                     if (xDoc.Element(xNamespace + "ClinicalDocument").Element(xNamespace + "recordTarget")
                                 .Element(xNamespace + "patientRole").Element(xNamespace + "patient")
-                                .Element(xNamespace + "birthTime").Attribute("value").Value != dtuserasof[2] + dtuserasof[0] + dtuserasof[1])
+                                .Element(xNamespace + "birthTime").Attribute("value").Value != dobParts[2] + dobParts[0] + dobParts[1])
                     {
                         var oldvalue = xDoc.Element(xNamespace + "ClinicalDocument").Element(xNamespace + "recordTarget")
                                 .Element(xNamespace + "patientRole").Element(xNamespace + "patient")
                                 .Element(xNamespace + "birthTime").Attribute("value").Value;
 
-                        pcClientService.CreateAmmendment(User.Identity.Name, patient_id, "DOB", oldvalue, dtuserasof[2] + dtuserasof[0] + dtuserasof[1]);
+                        pcClientService.CreateAmmendment(User.Identity.Name, patient_id, "DOB", oldvalue, dobParts[2] + dobParts[0] + dobParts[1]);
                     }
                     if (xDoc.Element(xNamespace + "ClinicalDocument").Element(xNamespace + "recordTarget")
                                 .Element(xNamespace + "patientRole").Element(xNamespace + "patient")
